@@ -6,7 +6,7 @@ namespace EudcEnable
     {
         [System.Runtime.InteropServices.DllImport("gdi32.dll")]
 
-        private static extern bool EnableEUDC(bool bRevert);
+        private static extern bool EnableEUDC(bool enable);
 
         static void Main(string[] args)
         {
