@@ -5,7 +5,6 @@ namespace EudcEnable
     class Program
     {
         [System.Runtime.InteropServices.DllImport("gdi32.dll")]
-
         private static extern bool EnableEUDC(bool enable);
 
         static void Main(string[] args)
@@ -38,7 +37,6 @@ namespace EudcEnable
                     return;
                 }
             }
-          
         }
     }
 }
